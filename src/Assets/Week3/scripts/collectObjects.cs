@@ -1,0 +1,49 @@
+using System;
+using UnityEngine;
+using Boo.Lang.Runtime;
+using UnityScript.Lang;
+using UnityEngine.SceneManagement;
+
+[Serializable]
+public class collectObjects : MonoBehaviour
+{
+	public int score;
+	
+	public virtual void Start()
+	{
+		this.score = 0;
+	}
+	
+	public virtual void Update()
+	{
+	}
+	
+	public virtual void OnControllerColliderHit(ControllerColliderHit hit)
+	{
+		string text = hit.collider.gameObject.tag;
+		if (RuntimeServices.EqualityOperator(text, "pick_me"))
+		{
+			MonoBehaviour.print(RuntimeServices.op_Addition("Collision with object ", text));
+			UnityEngine.Object.Destroy(hit.collider.gameObject);
+			this.score++;
+			MonoBehaviour.print(RuntimeServices.op_Addition("Score:", (object) this.score));
+			if (this.score >= 4 && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(typeof(Application), "LoadedLevelName"), (object) "week3-scripting-intro-b"))
+			{
+				SceneManager.LoadScene("week3-scripting-intro-b");
+			}
+			else
+			{
+				MonoBehaviour.print((object) "Game OVER!");
+			}
+		}
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+	public collectObjects() : base()
+	{
+	}
+	
+}
