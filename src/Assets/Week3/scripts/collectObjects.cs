@@ -26,14 +26,14 @@ public class collectObjects : MonoBehaviour
 			MonoBehaviour.print(RuntimeServices.op_Addition("Collision with object ", text));
 			UnityEngine.Object.Destroy(hit.collider.gameObject);
 			this.score++;
-			MonoBehaviour.print(RuntimeServices.op_Addition("Score:", (object) this.score));
-			if (this.score >= 4 && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(typeof(Application), "LoadedLevelName"), (object) "week3-scripting-intro-b"))
+			MonoBehaviour.print(RuntimeServices.op_Addition("Score:", this.score));
+			if (this.score >= 4 && !RuntimeServices.EqualityOperator(UnityRuntimeServices.GetProperty(typeof(Application), "LoadedLevelName"), "week3-scripting-intro-b"))
 			{
 				SceneManager.LoadScene("week3-scripting-intro-b");
 			}
 			else
 			{
-				MonoBehaviour.print((object) "Game OVER!");
+				MonoBehaviour.print("Game OVER!");
 			}
 		}
 	}

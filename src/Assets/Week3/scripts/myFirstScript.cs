@@ -18,7 +18,7 @@ public class myFirstScript : MonoBehaviour
 		this.counter = 0;
 		this.mySecondFunction(this.myName);
 		int age = this.myThirdFunction(1998);
-		MonoBehaviour.print(RuntimeServices.op_Addition("Your age is", (object) age));
+		MonoBehaviour.print(RuntimeServices.op_Addition("Your age is", age));
 	}
 	
 	public virtual void Update()
@@ -27,7 +27,7 @@ public class myFirstScript : MonoBehaviour
 	
 	public virtual void myFirstFunction()
 	{
-		MonoBehaviour.print((object) "Hello");
+		MonoBehaviour.print("Hello");
 	}
 	
 	public virtual void mySecondFunction(string name)
