@@ -20,10 +20,10 @@ public class collectObjects : MonoBehaviour
 	
 	public virtual void OnControllerColliderHit(ControllerColliderHit hit)
 	{
-		string text = hit.collider.gameObject.tag;
-		if (RuntimeServices.EqualityOperator(text, "pick_me"))
+		string tag = hit.collider.gameObject.tag;
+		if (RuntimeServices.EqualityOperator(tag, "pick_me"))
 		{
-			MonoBehaviour.print(RuntimeServices.op_Addition("Collision with object ", text));
+			MonoBehaviour.print(RuntimeServices.op_Addition("Collision with object ", tag));
 			UnityEngine.Object.Destroy(hit.collider.gameObject);
 			this.score++;
 			MonoBehaviour.print(RuntimeServices.op_Addition("Score:", this.score));
