@@ -20,10 +20,10 @@ public class collectObjects : MonoBehaviour
 	
 	public virtual void OnControllerColliderHit(ControllerColliderHit hit)
 	{
-		string tag = hit.collider.gameObject.tag;
-		if (RuntimeServices.EqualityOperator(tag, "pick_me"))
+		string objectTag = hit.collider.gameObject.tag;
+		if (RuntimeServices.EqualityOperator(objectTag, "pick_me"))
 		{
-			MonoBehaviour.print(RuntimeServices.op_Addition("Collision with object ", tag));
+			MonoBehaviour.print(RuntimeServices.op_Addition("Collision with object ", objectTag));
 			UnityEngine.Object.Destroy(hit.collider.gameObject);
 			this.score++;
 			MonoBehaviour.print(RuntimeServices.op_Addition("Score:", this.score));
